@@ -12,7 +12,8 @@ namespace SportsClub.Models
     
         protected override void OnModelCreating(DbModelBuilder modelBuilder)
         {
-            throw new UnintentionalCodeFirstException();
+            modelBuilder.Entity<Event>().HasOptional(e => e.Team).WithMany(t => t.Events).HasForeignKey(e => e.TID);
+            modelBuilder.Entity<UserData>().HasOptional(u => u.sport).WithMany(s => s.UserDatas).HasForeignKey(u => u.UID);
         }
     
         public DbSet<sport> sports { get; set; }

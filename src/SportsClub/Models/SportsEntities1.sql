@@ -1,0 +1,5 @@
+CREATE TABLE sports (Id INTEGER PRIMARY KEY, Name TEXT, Email TEXT, Password TEXT, SportsType TEXT, RememberMe BIT, ProfilePic TEXT);
+CREATE TABLE Teams (Id INTEGER PRIMARY KEY, TeamName TEXT, Address TEXT, Gender TEXT, TeamPic TEXT);
+CREATE TABLE UserDatas (Id INTEGER PRIMARY KEY, FileName TEXT, FileSize INTEGER, UID INTEGER);
+CREATE TABLE Events (Id INTEGER PRIMARY KEY, EventType TEXT, Date TEXT, Venue TEXT, Address TEXT, Notes TEXT, TID INTEGER);
+CREATE TABLE sportTeams (sport_Id INTEGER, Team_Id INTEGER, PRIMARY KEY (sport_Id, Team_Id));
