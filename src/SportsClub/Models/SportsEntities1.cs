@@ -1,7 +1,6 @@
 namespace SportsClub.Models
 {
     using System.Data.Entity;
-    using System.Data.Entity.Infrastructure;
     
     public class SportsEntities1 : DbContext
     {
